@@ -9,7 +9,16 @@ namespace GarlaLio {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class WorkTranspondersRow : global::System.Data.DataRow {
+            
+            private WorkTranspondersDataTable tableWorkTransponders;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WorkTranspondersRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWorkTransponders = ((WorkTranspondersDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ushort Field30 {

@@ -1015,5 +1015,35 @@ namespace GarlaLio {
                 }
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class VideoAudioPIDSRow : global::System.Data.DataRow {
+            
+            private VideoAudioPIDSDataTable tableVideoAudioPIDS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal VideoAudioPIDSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableVideoAudioPIDS = ((VideoAudioPIDSDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RadioAudioPIDSRow : global::System.Data.DataRow {
+            
+            private RadioAudioPIDSDataTable tableRadioAudioPIDS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RadioAudioPIDSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRadioAudioPIDS = ((RadioAudioPIDSDataTable)(this.Table));
+            }
+        }
     }
 }
