@@ -11,27 +11,43 @@ namespace GarlaLio {
     public partial class SatelliteDataSet : System.Data.DataSet {
         
         private SatellitesDataTable tableSatellites;
-                private TranspondersDataTable tableTransponders;
-                private ScannedTranspondersDataTable tableScannedTransponders;
-                private VideoProgramsDataTable tableVideoPrograms;
-                private RadioProgramsDataTable tableRadioPrograms;
-                private VideoAudioPIDSDataTable tableVideoAudioPIDS;
-                private RadioAudioPIDSDataTable tableRadioAudioPIDS;
-                private WorkTranspondersDataTable tableWorkTransponders;
-                private WorkSatellitesDataTable tableWorkSatellites;
-                private global::System.Data.DataRelation relationFK_Satellites_Transponders;
-                private global::System.Data.DataRelation relationFK_Satellites_ScannedTransponders;
-                private global::System.Data.DataRelation relationFK_ScannedTransponders_VideoPrograms;
-                private global::System.Data.DataRelation relationFK_ScannedTransponders_RadioPrograms;
-                private global::System.Data.DataRelation relationFK_VideoPrograms_VideoAudioPIDS;
-                private global::System.Data.DataRelation relationFK_RadioPrograms_RadioAudioPIDS;
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        private TranspondersDataTable tableTransponders;
+        
+        private ScannedTranspondersDataTable tableScannedTransponders;
+        
+        private VideoProgramsDataTable tableVideoPrograms;
+        
+        private RadioProgramsDataTable tableRadioPrograms;
+        
+        private VideoAudioPIDSDataTable tableVideoAudioPIDS;
+        
+        private RadioAudioPIDSDataTable tableRadioAudioPIDS;
+        
+        private WorkTranspondersDataTable tableWorkTransponders;
+        
+        private WorkSatellitesDataTable tableWorkSatellites;
+        
+        private global::System.Data.DataRelation relationFK_Satellites_Transponders;
+        
+        private global::System.Data.DataRelation relationFK_Satellites_ScannedTransponders;
+        
+        private global::System.Data.DataRelation relationFK_ScannedTransponders_VideoPrograms;
+        
+        private global::System.Data.DataRelation relationFK_ScannedTransponders_RadioPrograms;
+        
+        private global::System.Data.DataRelation relationFK_VideoPrograms_VideoAudioPIDS;
+        
+        private global::System.Data.DataRelation relationFK_RadioPrograms_RadioAudioPIDS;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public SatelliteDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SatellitesDataTable Satellites {
@@ -39,7 +55,8 @@ namespace GarlaLio {
                 return this.tableSatellites;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TranspondersDataTable Transponders {
@@ -47,7 +64,8 @@ namespace GarlaLio {
                 return this.tableTransponders;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ScannedTranspondersDataTable ScannedTransponders {
@@ -55,7 +73,8 @@ namespace GarlaLio {
                 return this.tableScannedTransponders;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public VideoProgramsDataTable VideoPrograms {
@@ -63,7 +82,8 @@ namespace GarlaLio {
                 return this.tableVideoPrograms;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RadioProgramsDataTable RadioPrograms {
@@ -71,7 +91,8 @@ namespace GarlaLio {
                 return this.tableRadioPrograms;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public VideoAudioPIDSDataTable VideoAudioPIDS {
@@ -79,7 +100,8 @@ namespace GarlaLio {
                 return this.tableVideoAudioPIDS;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RadioAudioPIDSDataTable RadioAudioPIDS {
@@ -87,7 +109,8 @@ namespace GarlaLio {
                 return this.tableRadioAudioPIDS;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkTranspondersDataTable WorkTransponders {
@@ -95,7 +118,8 @@ namespace GarlaLio {
                 return this.tableWorkTransponders;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkSatellitesDataTable WorkSatellites {
@@ -103,7 +127,8 @@ namespace GarlaLio {
                 return this.tableWorkSatellites;
             }
         }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableSatellites = ((SatellitesDataTable)(base.Tables["Satellites"]));
             if ((this.tableSatellites != null)) {
