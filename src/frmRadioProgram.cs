@@ -331,7 +331,8 @@ namespace GarlaLio
             // Lines become tab-separated, and Trim drops trailing blank lines and surrounding
             // spaces. A blank line in the middle leaves an empty entry, and empty text yields one
             // empty entry. Both fail TryParse below, so at least one PID is always required.
-            strPids = strPids.Replace("\r\n", "\t").Trim();
+            // Lines typed under Mono end in "\n" alone, so that ending is replaced as well.
+            strPids = strPids.Replace("\r\n", "\t").Replace("\n", "\t").Trim();
             
             string[] strArray;
 
