@@ -407,6 +407,8 @@ namespace GarlaLio
         public static void InitializeBlankFile()
         {
             bytDataFile = new byte[2097152];
+            InitializeHeader();
+            InitializeTrailer();
         }
 
         public static void DeInitialize()
@@ -1803,7 +1805,7 @@ namespace GarlaLio
             for (int iLoopScnTxpPgms = 0; iLoopScnTxpPgms < dtRows.Length; iLoopScnTxpPgms++)
             {
                 intTotalScnTxp++;
-                
+                dtRows[iLoopScnTxpPgms]["Sort_Seq_Nr"] = iLoopScnTxpPgms;
 
                 string strDataType              = dtRows[iLoopScnTxpPgms]["Data_Type"].ToString();
                 byte bytSatNumber               = 0xA0;
@@ -3522,7 +3524,7 @@ namespace GarlaLio
         {
             Debug.WriteLine("SatInfo.CompressSatellites()");
             DataRow[] dtRows;
-            string strFilter            = "Data_Type = \'" + strActiveDataType + "\'";
+            string strFilter            = "Data_Type = \'" + strDataType + "\'";
             string strSortExpression    = "Seq_Nr asc";
             dtRows                      = dtSatellites.Select(strFilter, strSortExpression);
             int intCount                = -1;

@@ -1225,7 +1225,7 @@ namespace GarlaLio
                 //=========================================
                 // Radio Programs
                 //=========================================
-                lblRadioPrograms.Location = new Point (dgRadioPrograms.Location.X, intY3);
+                lblRadioPrograms.Location = new Point (lblRadioPrograms.Location.X, intY3);
                 int intY4 = intY3 + 24;
                 dgRadioPrograms.Location = new Point(dgRadioPrograms.Location.X, intY4);
 

@@ -524,6 +524,7 @@ namespace GarlaLio
                     frmSatellite.lblTransponderCount.Text = dgSatellites.SelectedRows[0].Cells["sNumber_Of_Transponders"].Value.ToString();
                     frmSatellite.cmbLNBType.Text = dgSatellites.SelectedRows[0].Cells["sdgLNB_Type"].Value.ToString();
                     frmSatellite.ntxtFrequency1.Text = dgSatellites.SelectedRows[0].Cells["sLNB_Frequency_1"].Value.ToString();
+                    frmSatellite.ntxtFrequency2.Text = Convert.ToInt32(dgSatellites.SelectedRows[0].Cells["sLNB_Frequency_2"].Value) == 0 ? "" : dgSatellites.SelectedRows[0].Cells["sLNB_Frequency_2"].Value.ToString();
                     frmSatellite.chk22KhzSwitch.Checked = Convert.ToBoolean(dgSatellites.SelectedRows[0].Cells["sKhz22_Switch"].Value);
                     // The switch byte maps as follows. 0 and 128 mean off. 1 to 4 select
                     // radDiseqc10 with that port. 129 to 144 select radDiseqc11 with the byte
