@@ -65,7 +65,9 @@ namespace GarlaLio
             // transponder by the scn_txp_seq_nr and the
             // satellite_seq_nr.
             //========================================================
-            if ( dgScannedTransponders.SelectedRows.Count > 0 )
+            // While a deleted row leaves the grid, Mono selects a row whose cells are still empty;
+            // that selection is treated as none.
+            if ( dgScannedTransponders.SelectedRows.Count > 0 && dgScannedTransponders.SelectedRows[0].Cells["dgsData_Type"].Value != null )
             {
                 // Single quotes are doubled because the value is placed inside a quoted literal of
                 // the DataView filter expression. A value a'b becomes a''b.

@@ -125,6 +125,15 @@ namespace GarlaLio.Tests
         }
 
         [Fact]
+        public void DeletingAScannedTransponderAboveAnotherLeavesTheOther()
+        {
+            frmChannelManager frmChannelManager = OpenChannelManager(Support.OpenMain(Support.NewChannelFile()), "Hispasat 1D");
+            Support.Select(frmChannelManager.dgScannedTransponders, "dgsFrequency", "11731");
+            Support.Call(frmChannelManager, "mnuScannedTransponderDelete_Click", null, EventArgs.Empty);
+            Assert.Equal(new List<string> { "12092" }, Values(frmChannelManager.dgScannedTransponders, "Frequency"));
+        }
+
+        [Fact]
         public void DeletingVideoChannelsRemovesThemAndTheirPidsAndSaveKeepsTheRest()
         {
             string strPath = Support.NewChannelFile();
