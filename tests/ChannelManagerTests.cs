@@ -12,15 +12,6 @@ namespace GarlaLio.Tests
     /// </summary>
     public class ChannelManagerTests
     {
-        static frmChannelManager OpenChannelManager(frmMain frmMain, string strSatellite)
-        {
-            Support.Find<frmChannelManager>()?.Close();
-            Support.Select(Support.Get<DataGridView>(frmMain, "dgSatellites"), "sSatellite_Name", strSatellite);
-            Support.Call(frmMain, "mnuChannelManager_Click", null, EventArgs.Empty);
-            Application.DoEvents();
-            return Support.Find<frmChannelManager>();
-        }
-
         /// <summary>The texts of the grid column bound to the property, in grid order, without the new-row line.</summary>
         static List<string> Values(DataGridView dg, string strProperty)
         {
@@ -63,12 +54,6 @@ namespace GarlaLio.Tests
             dg.CurrentCell = dg.Rows[intRow].Cells[0];
         }
 
-        static void Save(frmMain frmMain)
-        {
-            List<string> lstMessages = Support.Messages(() => Support.Call(frmMain, "mnuSave_Click", null, EventArgs.Empty));
-            Assert.StartsWith("Update Successful: File ", Assert.Single(lstMessages));
-        }
-
         /// <summary>A second radio channel next to JAZZ FM on Galaxy 19's transponder, as the reader would add it.</summary>
         static void AddBluesFm()
         {
@@ -105,7 +90,7 @@ namespace GarlaLio.Tests
         public void BrowseListsTheSatellitesTranspondersAndTheSelectedOnesChannels()
         {
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgVideoPrograms = Support.Get<DataGridView>(frmChannelManager, "dgVideoPrograms");
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             Assert.EndsWith(" - Galaxy 19", frmChannelManager.Text);
@@ -116,7 +101,7 @@ namespace GarlaLio.Tests
             Assert.Empty(Values(dgVideoPrograms, "Service_Name"));
             Assert.Empty(Values(dgRadioPrograms, "Service_Name"));
 
-            frmChannelManager = OpenChannelManager(frmMain, "Hispasat 1D");
+            frmChannelManager = Support.OpenChannelManager(frmMain, "Hispasat 1D");
             dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             Assert.Equal(new[] { "11731", "12092" }, Values(frmChannelManager.dgScannedTransponders, "Frequency"));
             Assert.Empty(Values(dgRadioPrograms, "Service_Name"));
@@ -127,7 +112,7 @@ namespace GarlaLio.Tests
         [Fact]
         public void DeletingAScannedTransponderAboveAnotherLeavesTheOther()
         {
-            frmChannelManager frmChannelManager = OpenChannelManager(Support.OpenMain(Support.NewChannelFile()), "Hispasat 1D");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(Support.OpenMain(Support.NewChannelFile()), "Hispasat 1D");
             Support.Select(frmChannelManager.dgScannedTransponders, "dgsFrequency", "11731");
             Support.Call(frmChannelManager, "mnuScannedTransponderDelete_Click", null, EventArgs.Empty);
             Assert.Equal(new List<string> { "12092" }, Values(frmChannelManager.dgScannedTransponders, "Frequency"));
@@ -138,14 +123,14 @@ namespace GarlaLio.Tests
         {
             string strPath = Support.NewChannelFile();
             frmMain frmMain = Support.OpenMain(strPath);
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgVideoPrograms = Support.Get<DataGridView>(frmChannelManager, "dgVideoPrograms");
             SelectRows(dgVideoPrograms, "dgvService_Name", "WORLD NEWS", "MOVIE HD");
             Assert.Empty(Support.Messages(() => Support.Call(frmChannelManager, "mnuVideoProgramsDelete_Click", null, EventArgs.Empty)));
             Assert.Empty(Values(dgVideoPrograms, "Service_Name"));
             Assert.Equal(2, SatInfo.dtVideoAudioPIDS.Rows.Count);
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             DataRow drVideo = Assert.Single(SatInfo.dtVideoPrograms.Select());
             Assert.Equal("WABC-HD", drVideo["Service_Name"]);
@@ -157,7 +142,7 @@ namespace GarlaLio.Tests
         {
             string strPath = Support.NewChannelFile();
             frmMain frmMain = Support.OpenMain(strPath);
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgVideoPrograms = Support.Get<DataGridView>(frmChannelManager, "dgVideoPrograms");
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             Tick(dgVideoPrograms, 1, "dgvFav3");
@@ -169,7 +154,7 @@ namespace GarlaLio.Tests
             DataRow drJazz = SatInfo.dtRadioPrograms.Select("Service_Name = 'JAZZ FM'")[0];
             Assert.Equal(new object[] { true, true }, new[] { drJazz["Fav5"], drJazz["Skip"] });
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             drMovie = SatInfo.dtVideoPrograms.Select("Service_Name = 'MOVIE HD'")[0];
             Assert.Equal(new object[] { true, true, false }, new[] { drMovie["Fav3"], drMovie["Fav2"], drMovie["Parental_Lock"] });
@@ -182,7 +167,7 @@ namespace GarlaLio.Tests
         {
             string strPath = Support.NewChannelFile();
             frmMain frmMain = Support.OpenMain(strPath);
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             frmRadioProgram frmRadioProgram = ChangeRadio(frmChannelManager, "JAZZ FM");
             Assert.Equal("201", frmRadioProgram.lblProgramNr.Text);
             Assert.Equal("513", frmRadioProgram.lbPids.Text);
@@ -194,7 +179,7 @@ namespace GarlaLio.Tests
             Assert.Equal(new[] { "JAZZ 24" }, Values(dgRadioPrograms, "Service_Name"));
             Assert.Equal(new[] { "600, -601" }, Values(dgRadioPrograms, "dgAudio_Pids"));
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             DataRow drRadio = SatInfo.dtRadioPrograms.Select("Satellite_Seq_Nr = 0")[0];
             Assert.Equal("JAZZ 24", drRadio["Service_Name"]);
@@ -205,7 +190,7 @@ namespace GarlaLio.Tests
         public void ChangingARadioChannelRefusesAPidOver9999()
         {
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
-            frmRadioProgram frmRadioProgram = ChangeRadio(OpenChannelManager(frmMain, "Galaxy 19"), "JAZZ FM");
+            frmRadioProgram frmRadioProgram = ChangeRadio(Support.OpenChannelManager(frmMain, "Galaxy 19"), "JAZZ FM");
             frmRadioProgram.lbPids.Text = "10000";
             Assert.Equal(new[] { "Validation Error: A Pid Value Is Greater Than 9999" },
                 Support.Messages(() => Support.Call(frmRadioProgram, "btnUpdate_Click", null, EventArgs.Empty)));
@@ -218,7 +203,7 @@ namespace GarlaLio.Tests
         {
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
             AddBluesFm();
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgVideoPrograms = Support.Get<DataGridView>(frmChannelManager, "dgVideoPrograms");
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             List<string> lstMessages = Support.Messages(() =>
@@ -262,14 +247,14 @@ namespace GarlaLio.Tests
         {
             string strPath = Support.NewChannelFile();
             frmMain frmMain = Support.OpenMain(strPath);
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             SelectRows(dgRadioPrograms, "dgrService_Name", "JAZZ FM");
             Assert.Empty(Support.Messages(() => Support.Call(frmChannelManager, "mnuRadioProgramsDelete_Click", null, EventArgs.Empty)));
             Assert.Empty(Values(dgRadioPrograms, "Service_Name"));
             Assert.Equal(2, SatInfo.dtRadioAudioPIDS.Rows.Count);
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             DataRow drRadio = Assert.Single(SatInfo.dtRadioPrograms.Select());
             Assert.Equal("RADIO NACIONAL", drRadio["Service_Name"]);
@@ -283,7 +268,7 @@ namespace GarlaLio.Tests
             string strPath = Support.NewChannelFile();
             frmMain frmMain = Support.OpenMain(strPath);
             AddBluesFm();
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
             Assert.Equal(new[] { "JAZZ FM", "BLUES FM" }, Values(dgRadioPrograms, "Service_Name"));
             Support.ClickHeader(frmChannelManager, dgRadioPrograms, "dgrService_Name", "dgRadioPrograms_ColumnHeaderMouseClick", 1);
@@ -292,7 +277,7 @@ namespace GarlaLio.Tests
             Assert.Equal(new[] { "BLUES FM", "JAZZ FM" }, Values(dgRadioPrograms, "Service_Name"));
             Assert.Equal(SortOrder.Descending, dgRadioPrograms.Columns["dgrProgram_Nr"].HeaderCell.SortGlyphDirection);
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             List<string> lstSaved = new List<string>();
             foreach (DataRow drRadio in SatInfo.dtRadioPrograms.Select(null, "Sort_Seq_Nr asc"))

@@ -46,27 +46,12 @@ namespace GarlaLio.Tests
             return lstTree;
         }
 
-        static void Save(frmMain frmMain)
-        {
-            List<string> lstMessages = Support.Messages(() => Support.Call(frmMain, "mnuSave_Click", null, EventArgs.Empty));
-            Assert.StartsWith("Update Successful: File ", Assert.Single(lstMessages));
-        }
-
-        static frmChannelManager OpenChannelManager(frmMain frmMain, string strSatellite)
-        {
-            Support.Find<frmChannelManager>()?.Close();
-            Support.Select(Support.Get<DataGridView>(frmMain, "dgSatellites"), "sSatellite_Name", strSatellite);
-            Support.Call(frmMain, "mnuChannelManager_Click", null, EventArgs.Empty);
-            Application.DoEvents();
-            return Support.Find<frmChannelManager>();
-        }
-
         [Fact]
         public void OpenThenSaveWritesTheSameBytes()
         {
             string strPath = Support.NewChannelFile();
             byte[] bytBefore = File.ReadAllBytes(strPath);
-            Save(Support.OpenMain(strPath));
+            Support.Save(Support.OpenMain(strPath));
             Assert.Equal(bytBefore, File.ReadAllBytes(strPath));
         }
 
@@ -82,15 +67,15 @@ namespace GarlaLio.Tests
             Support.ClickHeader(frmMain, dgSatellites, "sSatellite_Name", "dgSatellites_ColumnHeaderMouseClick", 2);
             Assert.Equal(0, SatInfo.dtSatellites.Select("Data_Type = 'U' and Satellite_Name = 'Nimiq 5'")[0]["Seq_Nr"]);
 
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Hispasat 1D");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Hispasat 1D");
             Support.ClickHeader(frmChannelManager, frmChannelManager.dgScannedTransponders, "dgsFrequency", "dgScannedTransponders_ColumnHeaderMouseClick", 2);
-            frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             DataGridView dgVideoPrograms = Support.Get<DataGridView>(frmChannelManager, "dgVideoPrograms");
             Support.ClickHeader(frmChannelManager, dgVideoPrograms, "dgvService_Name", "dgVideoPrograms_ColumnHeaderMouseClick", 2);
             Assert.Equal("WORLD NEWS", dgVideoPrograms.Rows[0].Cells["dgvService_Name"].Value);
             Assert.Equal(lstBefore, Tree());
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             Assert.Equal(lstBefore, Tree());
         }
@@ -99,7 +84,7 @@ namespace GarlaLio.Tests
         public void DeletingAScannedTransponderRemovesItsChannelsAndTheirPids()
         {
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
-            frmChannelManager frmChannelManager = OpenChannelManager(frmMain, "Galaxy 19");
+            frmChannelManager frmChannelManager = Support.OpenChannelManager(frmMain, "Galaxy 19");
             Support.Select(frmChannelManager.dgScannedTransponders, "dgsNetwork_Name", "Galaxy 19 Net");
             Support.Call(frmChannelManager, "mnuScannedTransponderDelete_Click", null, EventArgs.Empty);
 

@@ -59,11 +59,6 @@ namespace GarlaLio.Tests
             Support.Call(frmMain, strHandler, null, EventArgs.Empty);
         }
 
-        static void Save(frmMain frmMain)
-        {
-            Assert.StartsWith("Update Successful: File ", Assert.Single(Support.Messages(() => Menu(frmMain, "mnuSave_Click"))));
-        }
-
         [Fact]
         public void RecentFileItemReopensItsFileAndMovesItToTheTop()
         {
@@ -151,7 +146,7 @@ namespace GarlaLio.Tests
             Assert.Equal("1,1,1,1", Column(Satellites(frmMain), "sNumber_Of_Transponders"));
             Assert.Equal("11720,12177", Frequencies("D", "Galaxy 19"));
 
-            Save(frmMain);
+            Support.Save(frmMain);
             frmMain = Support.OpenMain(strPath);
             foreach (string strSatellite in new[] { "Galaxy 19", "Hispasat 1D", "Nimiq 5" })
             {
@@ -169,7 +164,7 @@ namespace GarlaLio.Tests
             Assert.Equal(0, SatInfo.dtScannedTransponders.Rows.Count + SatInfo.dtVideoPrograms.Rows.Count + SatInfo.dtRadioPrograms.Rows.Count
                 + SatInfo.dtVideoAudioPIDS.Rows.Count + SatInfo.dtRadioAudioPIDS.Rows.Count);
 
-            Save(frmMain);
+            Support.Save(frmMain);
             frmMain = Support.OpenMain(strPath);
             Assert.Equal(0, SatInfo.dtScannedTransponders.Rows.Count + SatInfo.dtVideoPrograms.Rows.Count + SatInfo.dtRadioPrograms.Rows.Count);
             Assert.Equal("0", Support.Get<Label>(frmMain, "lblTotalChannels").Text);
@@ -264,7 +259,7 @@ namespace GarlaLio.Tests
             Assert.Equal("11731,12092", Frequencies("U", "Hispasat 1D"));
             Assert.Equal("RADIO NACIONAL@Hispasat 1D,WABC-HD@Terrestial", Channels());
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             Assert.Equal("Hispasat 1D,Nimiq 5,Terrestial", string.Join(",", SatInfo.dtSatellites.Select("Data_Type = 'U'", "Seq_Nr asc").Select(r => r["Satellite_Name"])));
             Assert.Equal("12224,12282", Frequencies("U", "Nimiq 5"));
@@ -305,7 +300,7 @@ namespace GarlaLio.Tests
             Support.Call(dgSatellites, "OnKeyPress", new KeyPressEventArgs(' '));
             Assert.Equal("True", Convert.ToString(dgSatellites.SelectedRows[0].Cells["sdgEnabled"].Value));
 
-            Save(frmMain);
+            Support.Save(frmMain);
             Support.OpenMain(strPath);
             Assert.True(Convert.ToBoolean(SatInfo.dtSatellites.Select("Data_Type = 'U' and Satellite_Name = 'Nimiq 5'")[0]["Enabled"]));
         }

@@ -40,6 +40,23 @@ namespace GarlaLio.Tests
             return frmMain;
         }
 
+        /// <summary>File > Save, which reports success in a message box.</summary>
+        public static void Save(frmMain frmMain)
+        {
+            List<string> lstMessages = Messages(() => Call(frmMain, "mnuSave_Click", null, EventArgs.Empty));
+            Assert.StartsWith("Update Successful: File ", Assert.Single(lstMessages));
+        }
+
+        /// <summary>Opens the Channel Manager on the named satellite through frmMain's menu handler.</summary>
+        public static frmChannelManager OpenChannelManager(frmMain frmMain, string strSatellite)
+        {
+            Find<frmChannelManager>()?.Close();
+            Select(Get<DataGridView>(frmMain, "dgSatellites"), "sSatellite_Name", strSatellite);
+            Call(frmMain, "mnuChannelManager_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            return Find<frmChannelManager>();
+        }
+
         /// <summary>Runs the action, closing each message box it shows; returns "Caption: Text" per box.</summary>
         public static List<string> Messages(Action action)
         {
