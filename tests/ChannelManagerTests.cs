@@ -172,7 +172,7 @@ namespace GarlaLio.Tests
             Assert.Equal("201", frmRadioProgram.lblProgramNr.Text);
             Assert.Equal("513", frmRadioProgram.lbPids.Text);
             frmRadioProgram.txtServiceName.Text = "JAZZ 24";
-            frmRadioProgram.lbPids.Text = "600\r\n-601";
+            frmRadioProgram.lbPids.Text = "600\n-601";
             Assert.Empty(Support.Messages(() => Support.Call(frmRadioProgram, "btnUpdate_Click", null, EventArgs.Empty)));
             Assert.True(frmRadioProgram.IsDisposed);
             DataGridView dgRadioPrograms = Support.Get<DataGridView>(frmChannelManager, "dgRadioPrograms");
