@@ -869,9 +869,10 @@ namespace GarlaLio
                 frmTransponder.Text = "Add Transponder";
                 frmTransponder.lblSatelliteName.Text = dgSatellites.SelectedRows[0].Cells["sSatellite_Name"].Value.ToString();  
                 frmTransponder.lblSatelliteIndex.Text = dgSatellites.SelectedRows[0].Cells["sSeq_Nr"].Value.ToString();
-                // The new transponder's index is the satellite's current transponder count. A
-                // satellite with 12 transponders gets index 12.
-                int x = Convert.ToInt16(dgSatellites.SelectedRows[0].Cells["sNumber_Of_Transponders"].Value.ToString());
+                // The new transponder's index is one more than the satellite's highest index, so it
+                // stays its own after a delete leaves a gap. A satellite without transponders gets 0.
+                object objMaxSeqNr = SatInfo.dtTransponders.Compute("Max(Seq_Nr)", "Data_Type = '" + SatInfo.strActiveDataType + "' and Satellite_Seq_Nr = " + frmTransponder.lblSatelliteIndex.Text);
+                int x = objMaxSeqNr == DBNull.Value ? 0 : Convert.ToInt32(objMaxSeqNr) + 1;
                 frmTransponder.lblTransponderIndex.Text = x.ToString();
                 frmTransponder.cmbFEC.Text = "None";
                 frmTransponder.gbDVBS2.Visible = false;

@@ -389,6 +389,35 @@ namespace GarlaLio.Tests
         }
 
         [Fact]
+        public void TransponderAddedAfterADeleteIsUpdatedAndDeletedAloneAcrossSave()
+        {
+            string strPath = Support.NewChannelFile();
+            frmMain frmMain = Support.OpenMain(strPath);
+            SelectRows(Transponders(frmMain), "tFrequency", "11720");
+            Menu(frmMain, "mnuDeleteTransponder_Click");
+            Menu(frmMain, "mnuAddTransponder_Click");
+            frmTransponder frmTransponder = Support.Find<frmTransponder>();
+            frmTransponder.ntxtFrequency.Text = "10900";
+            frmTransponder.radVertical.Checked = true;
+            frmTransponder.ntxtSymbolRate.Text = "22000";
+            Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
+            SelectRows(Transponders(frmMain), "tFrequency", "10900");
+            Menu(frmMain, "mnuUpdateTransponder_Click");
+            frmTransponder = Support.Find<frmTransponder>();
+            frmTransponder.ntxtFrequency.Text = "10950";
+            Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
+            Support.Save(frmMain);
+            Assert.Equal("11836,12152,10950", Frequencies("U", "Galaxy 19"));
+
+            frmMain = Support.OpenMain(strPath);
+            Assert.Equal("11836,12152,10950", Frequencies("U", "Galaxy 19"));
+            SelectRows(Transponders(frmMain), "tFrequency", "10950");
+            Menu(frmMain, "mnuDeleteTransponder_Click");
+            Support.Save(frmMain);
+            Assert.Equal("11836,12152", Frequencies("U", "Galaxy 19"));
+        }
+
+        [Fact]
         public void TransponderHeaderSortRenumbersAndRefreshOrdersByFrequency()
         {
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
