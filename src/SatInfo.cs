@@ -968,8 +968,8 @@ namespace GarlaLio
             {
                 string strDataType = "U";     //Only user, no default data here
 
-                int intSatelliteSeqNr           = RetrieveSatelliteSeqNr(bytDataFile[intDataFileSection]);
-                int intScnTxpSeqNr              = RetrieveScnTxpSeqNr(bytDataFile[intDataFileSection]);
+                int intSatelliteSeqNr           = RetrieveSatelliteSeqNr(BitConverter.ToUInt16(bytDataFile, intDataFileSection));
+                int intScnTxpSeqNr              = RetrieveScnTxpSeqNr(BitConverter.ToUInt16(bytDataFile, intDataFileSection));
                 int intProgramSeqNr             = RetrieveNextVideoProgramSeqNr(strDataType, intSatelliteSeqNr, intScnTxpSeqNr);
 
 
@@ -1103,17 +1103,17 @@ namespace GarlaLio
             dtRows = dtSatellites.Select(strFilter);
             return dtRows[0]["Satellite_Name"].ToString();
         }
-        public static int RetrieveSatelliteSeqNr(byte bytScnTxpOffset)
+        public static int RetrieveSatelliteSeqNr(int intScnTxpOffset)
         {
             DataRow[] dtRows;
-            string strFilter = "Sort_Seq_Nr = " + bytScnTxpOffset;
+            string strFilter = "Sort_Seq_Nr = " + intScnTxpOffset;
             dtRows = dtScannedTransponders.Select(strFilter);
             return Convert.ToInt32(dtRows[0]["Satellite_Seq_Nr"]);
         }
-        public static int RetrieveScnTxpSeqNr(byte bytScnTxpOffset)
+        public static int RetrieveScnTxpSeqNr(int intScnTxpOffset)
         {
             DataRow[] dtRows;
-            string strFilter = "Sort_Seq_Nr = " + bytScnTxpOffset;
+            string strFilter = "Sort_Seq_Nr = " + intScnTxpOffset;
             dtRows = dtScannedTransponders.Select(strFilter);
             return Convert.ToInt32(dtRows[0]["Scn_Txp_Seq_Nr"]);
         }
@@ -1188,8 +1188,8 @@ namespace GarlaLio
             {
                 string strDataType = "U";     //Only user, no default data here
 
-                int intSatelliteSeqNr           = RetrieveSatelliteSeqNr(bytDataFile[intDataFileSection]);
-                int intScnTxpSeqNr              = RetrieveScnTxpSeqNr(bytDataFile[intDataFileSection]);
+                int intSatelliteSeqNr           = RetrieveSatelliteSeqNr(BitConverter.ToUInt16(bytDataFile, intDataFileSection));
+                int intScnTxpSeqNr              = RetrieveScnTxpSeqNr(BitConverter.ToUInt16(bytDataFile, intDataFileSection));
                 int intProgramSeqNr             = RetrieveNextRadioProgramSeqNr(strDataType, intSatelliteSeqNr, intScnTxpSeqNr);
 
 

@@ -82,6 +82,7 @@ namespace GarlaLio
             } catch (NullReferenceException) {
                 rk.SetValue("LastFile5", "");
             }
+            rk.Close();
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
@@ -137,7 +138,11 @@ namespace GarlaLio
             Debug.WriteLine("frmMain.Open()");
             if (strFileName == null)
             {
-                ofdChannelFile.ShowDialog();
+                // A cancelled dialog keeps the last name, so it must not reload that file.
+                if (ofdChannelFile.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
             } else 
             {
                 ofdChannelFile.FileName = strFileName;
@@ -154,12 +159,13 @@ namespace GarlaLio
             }   
 
             //Open selected file
+            Stream fs = null;
             try
             {
                 strFileName = ofdChannelFile.FileName;
                 // OpenFile opens whatever FileName holds, so a path from the recent-file list
                 // loads the same way as one picked in the dialog.
-                Stream fs = ofdChannelFile.OpenFile();
+                fs = ofdChannelFile.OpenFile();
                 Refresh();
                 frmLoadStatus.prgBar.Value = 0;
                 frmLoadStatus.Show();
@@ -173,6 +179,11 @@ namespace GarlaLio
             }
             catch (IOException ex)
             {
+                if (fs != null)
+                {
+                    fs.Close();
+                }
+                frmLoadStatus.Close();
                 MessageBox.Show(ex.Message, "Open File Error");
                 return;
             }
@@ -281,6 +292,7 @@ namespace GarlaLio
                 rk.SetValue("LastFile5", SatInfo.strLastFile5);
             }
             catch (NullReferenceException) { }
+            rk.Close();
         }
 
         private void LoadChannelSummary()
@@ -474,14 +486,18 @@ namespace GarlaLio
                 if (sfdChannelFile.ShowDialog() == DialogResult.OK)
                 {
                     // WriteDataFile runs before the dialog, so the data is rebuilt even if the
-                    // user cancels. Only the label takes the new name; mnuSave keeps writing to
-                    // ofdChannelFile.FileName.
+                    // user cancels. The label and ofdChannelFile.FileName take the new name, so
+                    // mnuSave then writes to it.
                     Stream fs;
                     if ((fs = sfdChannelFile.OpenFile()) != null)
                     {
-                        bytDataFile = SatInfo.GetByteDataFile();
-                        fs.Write(bytDataFile, 0, bytDataFile.Length);
-                        fs.Close();
+                        using (fs)
+                        {
+                            bytDataFile = SatInfo.GetByteDataFile();
+                            fs.Write(bytDataFile, 0, bytDataFile.Length);
+                            fs.Close();
+                        }
+                        ofdChannelFile.FileName = sfdChannelFile.FileName;
                         lblFileName.Text = sfdChannelFile.FileName;
                         MessageBox.Show("File " + sfdChannelFile.FileName + " succesfully saved", "Update Successful");
                     }
@@ -633,9 +649,11 @@ namespace GarlaLio
             bytDataFile = SatInfo.GetByteDataFile();
             try
             {
-                FileStream fs = new FileStream(ofdChannelFile.FileName, FileMode.Create, FileAccess.Write, FileShare.None);
-                fs.Write(bytDataFile, 0, bytDataFile.Length);
-                fs.Close();
+                using (FileStream fs = new FileStream(ofdChannelFile.FileName, FileMode.Create, FileAccess.Write, FileShare.None))
+                {
+                    fs.Write(bytDataFile, 0, bytDataFile.Length);
+                    fs.Close();
+                }
                 MessageBox.Show("File " + ofdChannelFile.FileName + " succesfully saved", "Update Successful");
             }
             catch (IOException ex)
@@ -1008,16 +1026,17 @@ namespace GarlaLio
         private void mnuNew_Click(object sender, EventArgs e)
         {
             Debug.WriteLine("frmMain.mnuNew_Click()");
-            // Only the label and the strFileName field get the new name; ofdChannelFile.FileName
-            // is not changed.
+            // The label and ofdChannelFile.FileName get the new name, so Save writes the new
+            // file and not the one opened before.
             strFileName = "NewFile.dat";
+            ofdChannelFile.FileName = strFileName;
 
             //Update form controls
             lblFileName.Text = strFileName + " (User Data)";
             SatInfo.InitializeBlankFile();
             SatInfo.InitializeWorkDatabase();
             LoadChannelSummary();
-            LoadSiteCoordinates();
+            LoadUserData();
             mnuDataSource.Visible = true;
             mnuSave.Visible = true;
             mnuSaveAs.Visible = true;
@@ -1424,8 +1443,8 @@ namespace GarlaLio
             // SizeChanged again, and that second call takes the else branch.
             if (this.Height < 725 || this.Width < 1067)
             {
-                this.Height = 725;
-                this.Width = 1067;
+                this.Height = Math.Max(this.Height, 725);
+                this.Width = Math.Max(this.Width, 1067);
             }
             else
             {

@@ -378,7 +378,7 @@ namespace GarlaLio
 
                 // The sign only marks Dolby Digital, so the limit applies to the magnitude: -9999
                 // and 9999 both pass, 10000 does not.
-                if(Math.Abs(intPid)>9999)
+                if(intPid > 9999 || intPid < -9999)
                 {
                     MessageBox.Show("A Pid Value Is Greater Than 9999", "Validation Error");
                     return;

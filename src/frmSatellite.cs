@@ -96,7 +96,8 @@ namespace GarlaLio
                 }
                 else
                 {
-                    intTmp = Convert.ToInt32(ntxtFrequency1.Text);
+                    // A long or pasted entry that is no Int32 leaves 0, which the range check refuses.
+                    Int32.TryParse(ntxtFrequency1.Text, out intTmp);
                     if (intTmp < 5000 || intTmp > 12000)
                     {
                         MessageBox.Show("LNB Frequency 1 is out of range.  Valid range is 5000 thru 12000", "Validation Error");
@@ -108,7 +109,7 @@ namespace GarlaLio
 
                 if (ntxtFrequency2.Text != "")
                 {
-                    intTmp = Convert.ToInt32(ntxtFrequency2.Text);
+                    Int32.TryParse(ntxtFrequency2.Text, out intTmp);
                     if (intTmp < 5000 || intTmp > 12000)
                     {
                         MessageBox.Show("LNB Frequency 2 is out of range.  Valid range is 5000 thru 12000.", "Validation Error");
@@ -168,7 +169,7 @@ namespace GarlaLio
 
 
                 chDiseqc12Position = System.Convert.ToByte(0);
-                if (cmbDiseqc12Position.Text != "NULL")
+                if (cmbDiseqc12Position.Text != "NULL" && cmbDiseqc12Position.Text != "")
                 {
                     chDiseqc12Position = System.Convert.ToByte(cmbDiseqc12Position.Text);
                 }

@@ -79,9 +79,9 @@ namespace GarlaLio
 				MessageBox.Show("Enter a Frequency", "Validation Error");
 				return;
 			} else {
-				// The box accepts digits only, but a long entry can still overflow Int32 and make
-				// ToInt32 throw.
-				Int32 i32Frequency = System.Convert.ToInt32(ntxtFrequency.Text);
+				// A long or pasted entry that is no Int32 leaves 0, which the range check refuses.
+				Int32 i32Frequency;
+				Int32.TryParse(ntxtFrequency.Text, out i32Frequency);
 
 				// Non-short-circuit | evaluates both sides, which is harmless here since both are
 				// plain comparisons. The later ToUInt16 calls rely on these bounds to stay under
@@ -103,7 +103,8 @@ namespace GarlaLio
 				MessageBox.Show("Enter a Symbol Rate", "Validation Error");
 				return;
 			} else {
-				Int32 i32SymbolRate = System.Convert.ToInt32(ntxtSymbolRate.Text);
+				Int32 i32SymbolRate;
+				Int32.TryParse(ntxtSymbolRate.Text, out i32SymbolRate);
 
 				if (i32SymbolRate < 1000 | i32SymbolRate > 60000) {
 					MessageBox.Show("Symbol Rate is out of range.  Valid range is 1000 thru 60000", "Validation Error");
@@ -132,16 +133,20 @@ namespace GarlaLio
 				strPolarity = "H";
 			}
 
-			// Only titles starting with "Update" edit an existing entry; any other title,
-			// including one starting with "Delete", adds a new transponder.
+			// Titles starting with "Update" edit an existing entry and titles starting with
+			// "Delete" remove it; any other title adds a new transponder.
 			if (this.Text.StartsWith("Update")) {
 				// Update Transponder
 				SatInfo.UpdateTransponderInfo(System.Convert.ToInt16(lblSatelliteIndex.Text), System.Convert.ToInt16(lblTransponderIndex.Text), System.Convert.ToUInt16(ntxtFrequency.Text), strPolarity, System.Convert.ToUInt16(ntxtSymbolRate.Text), cmbFEC.Text, radDVBS2.Checked, rad8PSK.Checked, chkPilot.Checked);
+			} else if (this.Text.StartsWith("Delete")) {
+				// Delete Transponder
+				SatInfo.DeleteTransponder(SatInfo.strActiveDataType, System.Convert.ToInt16(lblSatelliteIndex.Text), System.Convert.ToInt16(lblTransponderIndex.Text));
+				SatInfo.UpdateSatelliteTransponderCount(System.Convert.ToInt16(lblSatelliteIndex.Text));
 			} else {
 				// Add Transponder
 				SatInfo.AddTransponderInfo(System.Convert.ToInt16(lblSatelliteIndex.Text), System.Convert.ToInt16(lblTransponderIndex.Text), System.Convert.ToUInt16(ntxtFrequency.Text), strPolarity, System.Convert.ToUInt16(ntxtSymbolRate.Text), cmbFEC.Text, radDVBS2.Checked, rad8PSK.Checked, chkPilot.Checked);
 
-				// The satellite's transponder count is refreshed only after an add, since an
+				// The satellite's transponder count is refreshed after an add or a delete, since an
 				// update leaves the number of transponders unchanged.
 				SatInfo.UpdateSatelliteTransponderCount(System.Convert.ToInt16(lblSatelliteIndex.Text));
 			}

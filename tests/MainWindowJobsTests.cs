@@ -60,6 +60,79 @@ namespace GarlaLio.Tests
         }
 
         [Fact]
+        public void OpenThatIsCancelledKeepsTheEdits()
+        {
+            frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
+            SelectRows(Transponders(frmMain), "tFrequency", "11720");
+            Menu(frmMain, "mnuDeleteTransponder_Click");
+            // The timer cancels the file dialog as a user's Cancel button does.
+            Timer tmrCancel = new Timer();
+            tmrCancel.Interval = 100;
+            tmrCancel.Tick += delegate
+            {
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    frm.Close();
+                }
+            };
+            tmrCancel.Start();
+            try
+            {
+                Menu(frmMain, "mnuOpen_Click");
+            }
+            finally
+            {
+                tmrCancel.Dispose();
+            }
+            Assert.Equal("11836,12152", Frequencies("U", "Galaxy 19"));
+        }
+
+        [Fact]
+        public void SaveAsWritesTheNewFileAndSaveThenKeepsToIt()
+        {
+            string strPath = Support.NewChannelFile();
+            byte[] bytOpened = File.ReadAllBytes(strPath);
+            string strNewPath = Path.Combine(Path.GetTempPath(), "saveas-" + Guid.NewGuid().ToString("N") + ".dat");
+            frmMain frmMain = Support.OpenMain(strPath);
+            // The timer types the name into the save dialog and presses its Save button.
+            Timer tmrAnswer = new Timer();
+            tmrAnswer.Interval = 100;
+            tmrAnswer.Tick += delegate
+            {
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    List<Control> lstControls = frm.Controls.Cast<Control>().ToList();
+                    for (int i = 0; i < lstControls.Count; i++)
+                    {
+                        lstControls.AddRange(lstControls[i].Controls.Cast<Control>());
+                    }
+                    ComboBox cmbFileName = lstControls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (cmbFileName != null)
+                    {
+                        cmbFileName.Text = strNewPath;
+                        lstControls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    }
+                }
+            };
+            tmrAnswer.Start();
+            try
+            {
+                Assert.Equal("Update Successful: File " + strNewPath + " succesfully saved", Assert.Single(Support.Messages(() => Menu(frmMain, "mnuSaveAs_Click"))));
+            }
+            finally
+            {
+                tmrAnswer.Dispose();
+            }
+            SelectRows(Transponders(frmMain), "tFrequency", "11720");
+            Menu(frmMain, "mnuDeleteTransponder_Click");
+            Support.Save(frmMain);
+
+            Assert.Equal(bytOpened, File.ReadAllBytes(strPath));
+            Support.OpenMain(strNewPath);
+            Assert.Equal("11836,12152", Frequencies("U", "Galaxy 19"));
+        }
+
+        [Fact]
         public void RecentFileItemReopensItsFileAndMovesItToTheTop()
         {
             string strFirst = Support.NewChannelFile();
@@ -219,12 +292,19 @@ namespace GarlaLio.Tests
                 frmSatellite.txtSatelliteName.Text = "Astra 1KR";
                 frmSatellite.ntxtFrequency1.Text = "4000";
                 Support.Call(frmSatellite, "cmdUpdate_Click", null, EventArgs.Empty);
+                frmSatellite.ntxtFrequency1.Text = "99999999999";
+                Support.Call(frmSatellite, "cmdUpdate_Click", null, EventArgs.Empty);
+                frmSatellite.ntxtFrequency1.Text = "10750";
+                frmSatellite.ntxtFrequency2.Text = "99999999999";
+                Support.Call(frmSatellite, "cmdUpdate_Click", null, EventArgs.Empty);
             });
             Assert.Equal(new[]
             {
                 "Validation Error: Enter a Satellite Name",
                 "Validation Error: Satellite Name 'Terrestial' is Reserved",
                 "Validation Error: LNB Frequency 1 is out of range.  Valid range is 5000 thru 12000",
+                "Validation Error: LNB Frequency 1 is out of range.  Valid range is 5000 thru 12000",
+                "Validation Error: LNB Frequency 2 is out of range.  Valid range is 5000 thru 12000.",
             }, lstMessages);
             Assert.Same(frmSatellite, Support.Find<frmSatellite>());
             Assert.Equal(4, SatInfo.dtSatellites.Select("Data_Type = 'U'").Length);
@@ -386,6 +466,15 @@ namespace GarlaLio.Tests
             Assert.Equal("11836", Column(Transponders(frmMain), "tFrequency"));
             Assert.Equal("1", Convert.ToString(Satellites(frmMain).SelectedRows[0].Cells["sNumber_Of_Transponders"].Value));
             Assert.Equal("11720,12177", Frequencies("D", "Galaxy 19"));
+
+            // The transponder form titled Delete removes the transponder it shows.
+            SelectRows(Transponders(frmMain), "tFrequency", "11836");
+            Menu(frmMain, "mnuUpdateTransponder_Click");
+            frmTransponder frmTransponder = Support.Find<frmTransponder>();
+            frmTransponder.Text = "Delete Transponder";
+            Assert.Empty(Support.Messages(() => Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty)));
+            Assert.Equal("", Frequencies("U", "Galaxy 19"));
+            Assert.Equal("0", Convert.ToString(Satellites(frmMain).SelectedRows[0].Cells["sNumber_Of_Transponders"].Value));
         }
 
         [Fact]
@@ -483,14 +572,20 @@ namespace GarlaLio.Tests
                 Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
                 frmTransponder.ntxtFrequency.Text = "999";
                 Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
+                frmTransponder.ntxtFrequency.Text = "99999999999";
+                Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
                 frmTransponder.ntxtFrequency.Text = "11900";
                 frmTransponder.ntxtSymbolRate.Text = "60001";
+                Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
+                frmTransponder.ntxtSymbolRate.Text = "99999999999";
                 Support.Call(frmTransponder, "cmdUpdate_Click", null, EventArgs.Empty);
             });
             Assert.Equal(new[]
             {
                 "Validation Error: Enter a Frequency",
                 "Validation Error: Frequency is out of range.  Valid range is 1000 thru 20000",
+                "Validation Error: Frequency is out of range.  Valid range is 1000 thru 20000",
+                "Validation Error: Symbol Rate is out of range.  Valid range is 1000 thru 60000",
                 "Validation Error: Symbol Rate is out of range.  Valid range is 1000 thru 60000",
             }, lstMessages);
             Assert.Same(frmTransponder, Support.Find<frmTransponder>());

@@ -65,15 +65,61 @@ namespace GarlaLio.Tests
         }
 
         [Fact]
+        public void ChannelOnAScannedTransponderPast255KeepsItAcrossSave()
+        {
+            string strPath = Support.NewChannelFile();
+            Support.OpenMain(strPath);
+            // 296 more Terrestial scanned transponders after the file's 4, and JAZZ FM on the last (#299).
+            DataRow drTerrestial = SatInfo.dtScannedTransponders.Select("Satellite_Seq_Nr = 160")[0];
+            for (int i = 1; i <= 296; i++)
+            {
+                DataRow dr = SatInfo.dtScannedTransponders.NewRow();
+                dr.ItemArray = drTerrestial.ItemArray;
+                dr["Scn_Txp_Seq_Nr"] = i;
+                dr["Sort_Seq_Nr"] = 3 + i;
+                SatInfo.dtScannedTransponders.Rows.Add(dr);
+            }
+            DataRow drJazz = SatInfo.dtRadioPrograms.Select("Service_Name = 'JAZZ FM'")[0];
+            drJazz["Satellite_Seq_Nr"] = 160;
+            drJazz["Scn_Txp_Seq_Nr"] = 296;
+            Support.Save(Support.Find<frmMain>());
+
+            Support.OpenMain(strPath);
+            drJazz = SatInfo.dtRadioPrograms.Select("Service_Name = 'JAZZ FM'")[0];
+            Assert.Equal("160/296", drJazz["Satellite_Seq_Nr"] + "/" + drJazz["Scn_Txp_Seq_Nr"]);
+        }
+
+        [Fact]
         public void NewThenSaveWritesTheHeader()
         {
             string strPath = Support.NewChannelFile();
-            frmMain frm = Support.OpenMain(strPath);
-            Support.Call(frm, "mnuNew_Click", null, EventArgs.Empty);
-            Support.Messages(() => Support.Call(frm, "mnuSave_Click", null, EventArgs.Empty));
-            Assert.Equal(new byte[] { 0xAA, 0xBB }, File.ReadAllBytes(strPath).Take(2).ToArray());
-            Support.OpenMain(strPath);
-            Assert.Equal("160", SeqNrs("U"));
+            byte[] bytOpened = File.ReadAllBytes(strPath);
+            string strDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                frmMain frm = Support.OpenMain(strPath);
+                Support.Call(frm, "LoadDefaultData");
+                Support.Call(frm, "mnuNew_Click", null, EventArgs.Empty);
+                // New shows the user satellites, so one added after New is in the grid.
+                Support.Call(frm, "mnuAddSatellite_Click", null, EventArgs.Empty);
+                frmSatellite frmSatellite = Support.Find<frmSatellite>();
+                frmSatellite.txtSatelliteName.Text = "Astra 1KR";
+                frmSatellite.ntxtFrequency1.Text = "10750";
+                frmSatellite.ntxtOrbitalPositionDegrees.Text = "19";
+                Support.Call(frmSatellite, "cmdUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Support.Get<DataGridView>(frm, "dgSatellites").Rows.Count);
+                // Save writes NewFile.dat, which the label names, and leaves the file opened before.
+                Support.Save(frm);
+                Assert.Equal(bytOpened, File.ReadAllBytes(strPath));
+                Assert.Equal(new byte[] { 0xAA, 0xBB }, File.ReadAllBytes("NewFile.dat").Take(2).ToArray());
+                Support.OpenMain(Path.GetFullPath("NewFile.dat"));
+                Assert.Equal("0,160", SeqNrs("U"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = strDirectory;
+            }
         }
 
         [Fact]

@@ -76,7 +76,12 @@ namespace GarlaLio.Tests
         public void UpdateSatelliteSavesTheTypedValues()
         {
             string strDecimal = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
+            // Nimiq 5 (USALS) keeps DiSEqC 1.2 position 150, which the position list does not hold.
+            string strPath = Support.NewChannelFile();
+            byte[] bytFile = System.IO.File.ReadAllBytes(strPath);
+            bytFile[0x028C61 + 2] = 150;
+            System.IO.File.WriteAllBytes(strPath, bytFile);
+            frmMain frmMain = Support.OpenMain(strPath);
             Support.Select(Support.Get<DataGridView>(frmMain, "dgSatellites"), "sSatellite_Name", "Nimiq 5");
             Support.Call(frmMain, "mnuUpdateSatellite_Click", null, EventArgs.Empty);
             frmSatellite frmSatellite = Support.Find<frmSatellite>();
