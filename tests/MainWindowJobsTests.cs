@@ -65,25 +65,8 @@ namespace GarlaLio.Tests
             frmMain frmMain = Support.OpenMain(Support.NewChannelFile());
             SelectRows(Transponders(frmMain), "tFrequency", "11720");
             Menu(frmMain, "mnuDeleteTransponder_Click");
-            // The timer cancels the file dialog as a user's Cancel button does.
-            Timer tmrCancel = new Timer();
-            tmrCancel.Interval = 100;
-            tmrCancel.Tick += delegate
-            {
-                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    frm.Close();
-                }
-            };
-            tmrCancel.Start();
-            try
-            {
-                Menu(frmMain, "mnuOpen_Click");
-            }
-            finally
-            {
-                tmrCancel.Dispose();
-            }
+            // The file dialog is closed as its Cancel button does.
+            Support.Dialogs(() => Menu(frmMain, "mnuOpen_Click"), frm => frm.Close());
             Assert.Equal("11836,12152", Frequencies("U", "Galaxy 19"));
         }
 
@@ -94,35 +77,22 @@ namespace GarlaLio.Tests
             byte[] bytOpened = File.ReadAllBytes(strPath);
             string strNewPath = Path.Combine(Path.GetTempPath(), "saveas-" + Guid.NewGuid().ToString("N") + ".dat");
             frmMain frmMain = Support.OpenMain(strPath);
-            // The timer types the name into the save dialog and presses its Save button.
-            Timer tmrAnswer = new Timer();
-            tmrAnswer.Interval = 100;
-            tmrAnswer.Tick += delegate
+            // The name is typed into the save dialog and its Save button pressed.
+            List<string> lstMessages = Support.Messages(() => Support.Dialogs(() => Menu(frmMain, "mnuSaveAs_Click"), frm =>
             {
-                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                List<Control> lstControls = frm.Controls.Cast<Control>().ToList();
+                for (int i = 0; i < lstControls.Count; i++)
                 {
-                    List<Control> lstControls = frm.Controls.Cast<Control>().ToList();
-                    for (int i = 0; i < lstControls.Count; i++)
-                    {
-                        lstControls.AddRange(lstControls[i].Controls.Cast<Control>());
-                    }
-                    ComboBox cmbFileName = lstControls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (cmbFileName != null)
-                    {
-                        cmbFileName.Text = strNewPath;
-                        lstControls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                    }
+                    lstControls.AddRange(lstControls[i].Controls.Cast<Control>());
                 }
-            };
-            tmrAnswer.Start();
-            try
-            {
-                Assert.Equal("Update Successful: File " + strNewPath + " succesfully saved", Assert.Single(Support.Messages(() => Menu(frmMain, "mnuSaveAs_Click"))));
-            }
-            finally
-            {
-                tmrAnswer.Dispose();
-            }
+                ComboBox cmbFileName = lstControls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (cmbFileName != null)
+                {
+                    cmbFileName.Text = strNewPath;
+                    lstControls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                }
+            }));
+            Assert.Equal("Update Successful: File " + strNewPath + " succesfully saved", Assert.Single(lstMessages));
             SelectRows(Transponders(frmMain), "tFrequency", "11720");
             Menu(frmMain, "mnuDeleteTransponder_Click");
             Support.Save(frmMain);

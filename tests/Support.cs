@@ -61,30 +61,42 @@ namespace GarlaLio.Tests
         public static List<string> Messages(Action action)
         {
             List<string> lstMessages = new List<string>();
-            Timer tmrClose = new Timer();
-            tmrClose.Interval = 50;
-            tmrClose.Tick += delegate
+            Dialogs(action, frm =>
+            {
+                FieldInfo fldText = frm.GetType().GetField("msgbox_text", Members);
+                if (fldText != null && frm.Visible)
+                {
+                    lstMessages.Add(frm.Text + ": " + fldText.GetValue(frm));
+                    frm.Close();
+                }
+            });
+            return lstMessages;
+        }
+
+        /// <summary>Runs the action, handing each modal window it shows to the answer, as a user at the screen would.</summary>
+        public static void Dialogs(Action action, Action<Form> answer)
+        {
+            Timer tmrAnswer = new Timer();
+            tmrAnswer.Interval = 50;
+            tmrAnswer.Tick += delegate
             {
                 foreach (Form frm in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    FieldInfo fldText = frm.GetType().GetField("msgbox_text", Members);
-                    if (fldText != null && frm.Visible)
+                    if (frm.Modal)
                     {
-                        lstMessages.Add(frm.Text + ": " + fldText.GetValue(frm));
-                        frm.Close();
+                        answer(frm);
                     }
                 }
             };
-            tmrClose.Start();
+            tmrAnswer.Start();
             try
             {
                 action();
             }
             finally
             {
-                tmrClose.Dispose();
+                tmrAnswer.Dispose();
             }
-            return lstMessages;
         }
 
         /// <summary>Selects the grid row whose cell in the named column shows the text.</summary>
