@@ -3155,7 +3155,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ushort Unknown30 {
+            public ushort ukn30 {
                 get {
                     return ((ushort)(this[this.tableTransponders.ukn30Column]));
                 }
@@ -3215,7 +3215,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Unknown33Second {
+            public bool ukn33_2 {
                 get {
                     return ((bool)(this[this.tableTransponders.ukn33_2Column]));
                 }
@@ -3225,7 +3225,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Unknown33Third {
+            public bool ukn33_3 {
                 get {
                     return ((bool)(this[this.tableTransponders.ukn33_3Column]));
                 }
@@ -3245,7 +3245,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Unknown34First {
+            public bool ukn34_1 {
                 get {
                     return ((bool)(this[this.tableTransponders.ukn34_1Column]));
                 }
@@ -3255,7 +3255,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Unknown34Second {
+            public bool ukn34_2 {
                 get {
                     return ((bool)(this[this.tableTransponders.ukn34_2Column]));
                 }
@@ -3275,7 +3275,7 @@ namespace GarlaLio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte Unknown35 {
+            public byte ukn35 {
                 get {
                     return ((byte)(this[this.tableTransponders.ukn35Column]));
                 }
@@ -3638,7 +3638,7 @@ namespace GarlaLio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ushort Unknown1 {
+            public ushort Ukn1 {
                 get {
                     try {
                         return ((ushort)(this[this.tableScannedTransponders.Ukn1Column]));

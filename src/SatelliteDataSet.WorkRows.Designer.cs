@@ -21,7 +21,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ushort Field30 {
+            public ushort ukn30 {
                 get {
                     try {
                         return ((ushort)(this[this.tableWorkTransponders.ukn30Column]));
@@ -112,7 +112,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field33Two {
+            public bool ukn33_2 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkTransponders.ukn33_2Column]));
@@ -127,7 +127,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field33Three {
+            public bool ukn33_3 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkTransponders.ukn33_3Column]));
@@ -157,7 +157,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field34One {
+            public bool ukn34_1 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkTransponders.ukn34_1Column]));
@@ -172,7 +172,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field34Two {
+            public bool ukn34_2 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkTransponders.ukn34_2Column]));
@@ -202,7 +202,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field35 {
+            public bool ukn35 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkTransponders.ukn35Column]));
@@ -597,7 +597,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Field39 {
+            public bool ukn39 {
                 get {
                     try {
                         return ((bool)(this[this.tableWorkSatellites.ukn39Column]));
@@ -657,7 +657,7 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte Field40 {
+            public byte ukn40 {
                 get {
                     try {
                         return ((byte)(this[this.tableWorkSatellites.ukn40Column]));

@@ -442,12 +442,9 @@ namespace GarlaLio {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Unknown3 {
+            public bool ukn3 {
                 get {
                     try {
-                        // The property is named Unknown3 but is backed by ukn3Column. The null
-                        // helpers for it are Isukn3Null and Setukn3Null, not Unknown3-named
-                        // methods.
                         return ((bool)(this[this.tableVideoPrograms.ukn3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
