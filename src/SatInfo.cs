@@ -1145,8 +1145,7 @@ namespace GarlaLio
                 bool blnDolbyDigital = false;
                 if (intAudioPid >= 0x8000)
                 {
-                    int intTemp = intAudioPid - 0x8000;
-                    intAudioPid = Convert.ToUInt16(intTemp);
+                    intAudioPid = Convert.ToUInt16(intAudioPid - 0x8000);
                     blnDolbyDigital = true;
                 }
 
@@ -1343,8 +1342,7 @@ namespace GarlaLio
                 bool blnDolbyDigital = false;
                 if (intAudioPid >= 0x8000)
                 {
-                    int intTemp = intAudioPid - 0x8000;
-                    intAudioPid = Convert.ToUInt16(intTemp);
+                    intAudioPid = Convert.ToUInt16(intAudioPid - 0x8000);
                     blnDolbyDigital = true;
                 }
 
@@ -1394,8 +1392,7 @@ namespace GarlaLio
         public static DataTable RetrieveSatellites(string strActiveDataType)
         {
             Debug.WriteLine("SatInfo.RetrieveSatellites()");
-            DataTable dtTemp = RetrieveSatellites(strActiveDataType, 0);
-            return dtTemp;
+            return RetrieveSatellites(strActiveDataType, 0);
         }
 
         public static DataTable RetrieveSatellites(string strActiveDataType, byte bytSortType) //0=Seq_Nr, 1=Diseqc 
@@ -2245,15 +2242,15 @@ namespace GarlaLio
 
             #region Favorites
             bool blnAnyFavorites = false;
-            DataRow[] dtRowsxx;
-            string strFilterxx = "Fav1 = true or Fav2 = true or Fav3 = true or Fav4 = true or Fav5 = true";
-            dtRowsxx = dtVideoPrograms.Select(strFilterxx);
-            if (dtRowsxx.Length > 0)
+            DataRow[] dtRows;
+            string strFilter = "Fav1 = true or Fav2 = true or Fav3 = true or Fav4 = true or Fav5 = true";
+            dtRows = dtVideoPrograms.Select(strFilter);
+            if (dtRows.Length > 0)
             {
                 blnAnyFavorites = true;
             }
-            strFilterxx = "Fav1 = true or Fav2 = true or Fav3 = true or Fav4 = true or Fav5 = true";
-            dtRowsxx = dtRadioPrograms.Select(strFilterxx);
+            strFilter = "Fav1 = true or Fav2 = true or Fav3 = true or Fav4 = true or Fav5 = true";
+            dtRows = dtRadioPrograms.Select(strFilter);
             blnAnyFavorites = true;
 
             if (blnAnyFavorites)
@@ -2546,10 +2543,10 @@ namespace GarlaLio
         #region Byte Conversion Methods in which the actual WRITE is performed
         private static void WriteString(string strString, int intOffset)
         {
-            byte[] bytesx = Encoding.ASCII.GetBytes(strString);
+            byte[] bytes = Encoding.ASCII.GetBytes(strString);
             for (int iLoop = 0; iLoop < strString.Length; iLoop++)
             {
-                bytDataFile[intOffset + iLoop] = bytesx[iLoop];
+                bytDataFile[intOffset + iLoop] = bytes[iLoop];
             }
         }
         private static void WriteBit(bool blnBool, int intOffset, ushort intBitPosition)
@@ -2569,7 +2566,7 @@ namespace GarlaLio
         }
         private static void WriteInt16(Int16 intInt, int intOffset)
         {
-            byte[] bytes = BitConverter.GetBytes((Int16)intInt);
+            byte[] bytes = BitConverter.GetBytes(intInt);
             for (int iLoop = 0; iLoop < 2; iLoop++)
             {
                 bytDataFile[intOffset + iLoop] = bytes[iLoop];
@@ -2577,7 +2574,7 @@ namespace GarlaLio
         }
         private static void WriteInt16(UInt16 intInt, int intOffset)
         {
-            byte[] bytes = BitConverter.GetBytes((UInt16)intInt);
+            byte[] bytes = BitConverter.GetBytes(intInt);
             for (int iLoop = 0; iLoop < 2; iLoop++)
             {
                 bytDataFile[intOffset + iLoop] = bytes[iLoop];
@@ -2585,7 +2582,7 @@ namespace GarlaLio
         }
         private static void WriteInt32(int intInt, int intOffset)
         {
-            byte[] bytes = BitConverter.GetBytes((Int32)intInt);
+            byte[] bytes = BitConverter.GetBytes(intInt);
             for (int iLoop = 0; iLoop < 4; iLoop++)
             {
                 bytDataFile[intOffset + iLoop] = bytes[iLoop];
@@ -2920,8 +2917,8 @@ namespace GarlaLio
             dtRows[0]["Khz22_Switch"]           = blnKhz22Switch;
             dtRows[0]["Positioner_12"]          = blnPositioner12;
             dtRows[0]["Positioner_USALS"]       = blnPositionerUSALS;
-            byte intTemp                        = ConvertLNBTypeToByte(strLNBType);
-            dtRows[0]["LNB_Type"]               = intTemp;
+            byte bytLNBType                     = ConvertLNBTypeToByte(strLNBType);
+            dtRows[0]["LNB_Type"]               = bytLNBType;
             dtRows[0]["Diseqc_Switch"]          = bytDiseqcSwitch;
             dtRows[0]["Parent_Satellite_Offset_For_Diseqc_12_Position"] = intParentSatelliteOffsetForDiseqc12Position;
             byte bytLegacySw = ConvertLegacySwitchToByte(strLegacySwitch);
