@@ -890,8 +890,8 @@ namespace GarlaLio
                 // The new transponder's index is one more than the satellite's highest index, so it
                 // stays its own after a delete leaves a gap. A satellite without transponders gets 0.
                 object objMaxSeqNr = SatInfo.dtTransponders.Compute("Max(Seq_Nr)", "Data_Type = '" + SatInfo.strActiveDataType + "' and Satellite_Seq_Nr = " + frmTransponder.lblSatelliteIndex.Text);
-                int x = objMaxSeqNr == DBNull.Value ? 0 : Convert.ToInt32(objMaxSeqNr) + 1;
-                frmTransponder.lblTransponderIndex.Text = x.ToString();
+                int intSeqNr = objMaxSeqNr == DBNull.Value ? 0 : Convert.ToInt32(objMaxSeqNr) + 1;
+                frmTransponder.lblTransponderIndex.Text = intSeqNr.ToString();
                 frmTransponder.cmbFEC.Text = "None";
                 frmTransponder.gbDVBS2.Visible = false;
                 SatInfo.blnTransponderFormOpened = true;

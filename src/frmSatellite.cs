@@ -493,7 +493,7 @@ namespace GarlaLio
         /// The Diseqc 1.1 radio button is wired to this handler, so Diseqc 1.1 offers ports 1 to
         /// 16.
         /// </summary>
-        private void radDiseqc12_CheckedChanged(object sender, System.EventArgs e)
+        private void radDiseqc11_CheckedChanged(object sender, System.EventArgs e)
         {
 
             this.cmbDiseqcPort.Items.Clear();
@@ -1083,7 +1083,7 @@ namespace GarlaLio
             this.radDiseqc11.TabIndex = 2;
             this.radDiseqc11.Text = "Diseqc 1.1";
             this.radDiseqc11.UseVisualStyleBackColor = true;
-            this.radDiseqc11.CheckedChanged += new System.EventHandler(this.radDiseqc12_CheckedChanged);
+            this.radDiseqc11.CheckedChanged += new System.EventHandler(this.radDiseqc11_CheckedChanged);
             // 
             // radDiseqc10
             // 
